@@ -2,6 +2,16 @@ namespace AxisJoystickModuleLib {
     
     
     /// <summary>
+    /// What callers hold for a jog-shuttle: its default interface IAxisJogShuttle with the events of
+    /// _IAxisJogShuttleEvents. Creating it with new creates AxisJogShuttleClass, through CoClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B8A4B223-7E91-4FC6-97BD-DAA2E33A903E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxisJogShuttleClass))]
+    public interface AxisJogShuttle : IAxisJogShuttle, _IAxisJogShuttleEvents_Event {
+    }
+    
+    /// <summary>
     /// The extra null characters in the ComSourceInterfaces string are the list terminator for that
     /// attribute; removing them breaks hooking up the event interface.
     /// </summary>
@@ -27,6 +37,27 @@ namespace AxisJoystickModuleLib {
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Close();
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisJogShuttleEvents_ButtonDownEventHandler ButtonDown;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisJogShuttleEvents_ButtonUpEventHandler ButtonUp;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisJogShuttleEvents_ShuttleMoveEventHandler ShuttleMove;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisJogShuttleEvents_JogMoveEventHandler JogMove;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisJogShuttleEvents_ErrorEventHandler Error;
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("BAD45FCA-F430-4E35-874D-B0CDD06F9785")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxisJogShuttleHandlerClass))]
+    public interface AxisJogShuttleHandler : IAxisJogShuttleHandler {
     }
     
     /// <summary>
@@ -63,6 +94,12 @@ namespace AxisJoystickModuleLib {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern AxisJogShuttle GetJogShuttleByName(
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("734363E5-427A-4D69-90AB-51D1451CA2C4")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxisJoystickClass))]
+    public interface AxisJoystick : IAxisJoystick, _IAxisJoystickEvents_Event {
     }
     
     /// <summary>
@@ -150,6 +187,27 @@ namespace AxisJoystickModuleLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RunControlPanel(
                     [System.Runtime.InteropServices.InAttribute()] long owningWindow);
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisJoystickEvents_ButtonDownEventHandler ButtonDown;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisJoystickEvents_ButtonUpEventHandler ButtonUp;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisJoystickEvents_JoystickMoveEventHandler JoystickMove;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisJoystickEvents_StatusChangeEventHandler StatusChange;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisJoystickEvents_ErrorEventHandler Error;
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("45C79371-EDF2-4F9B-A927-25FFC2A9BDEF")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxisJoystickHandlerClass))]
+    public interface AxisJoystickHandler : IAxisJoystickHandler {
     }
     
     /// <summary>
@@ -211,6 +269,12 @@ namespace AxisJoystickModuleLib {
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ProductGuid);
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D481A319-5453-4514-B0AD-8A7A410FBBAC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxisKeyPadClass))]
+    public interface AxisKeyPad : IAxisKeyPad, _IAxisKeyPadEvents_Event {
+    }
+    
     /// <summary>
     /// Keypad events arrive through _IAxisKeyPadEvents, which is named in ComSourceInterfaces.
     /// Handlers attach through _IAxisKeyPadEvents_Event.
@@ -241,6 +305,21 @@ namespace AxisJoystickModuleLib {
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetBackLight(int theKey, bool theState);
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisKeyPadEvents_ButtonDownEventHandler ButtonDown;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisKeyPadEvents_ButtonUpEventHandler ButtonUp;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IAxisKeyPadEvents_ErrorEventHandler Error;
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D32FE874-40F8-451F-A6D7-9187211244A4")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxisKeyPadHandlerClass))]
+    public interface AxisKeyPadHandler : IAxisKeyPadHandler {
     }
     
     /// <summary>
@@ -507,5 +586,198 @@ namespace AxisJoystickModuleLib {
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetBackLight(int theKey, bool theState);
+    }
+    
+    /// <summary>
+    /// Default interface of AxisKeyPadHandlerClass, in the same vtable order: EnumerateKeyPads, then
+    /// the lookups by index, id and name.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("D32FE874-40F8-451F-A6D7-9187211244A4")]
+    public interface IAxisKeyPadHandler {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        int EnumerateKeyPads();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        AxisKeyPad GetKeyPad(
+                    [System.Runtime.InteropServices.InAttribute()] int index);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        AxisKeyPad GetKeyPadById(
+                    [System.Runtime.InteropServices.InAttribute()] int keyPadId);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        AxisKeyPad GetKeyPadByName(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+    }
+    
+    /// <summary>
+    /// Source interface of AxisJogShuttleClass: the device calls these on every sink connected to it.
+    /// The order is the vtable order, the same as in _IAxisJogShuttleEvents_SinkHelper.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("AD0A5778-49DD-47F5-9E5F-DBFC4533C976")]
+    public interface _IAxisJogShuttleEvents {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ButtonDown(int source, int button);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ButtonUp(int source, int button);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ShuttleMove(int source, int position);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void JogMove(int source, int position);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Error(int source, int code, string description);
+    }
+    
+    public delegate void _IAxisJogShuttleEvents_ButtonDownEventHandler(int source, int button);
+    
+    public delegate void _IAxisJogShuttleEvents_ButtonUpEventHandler(int source, int button);
+    
+    public delegate void _IAxisJogShuttleEvents_ShuttleMoveEventHandler(int source, int position);
+    
+    public delegate void _IAxisJogShuttleEvents_JogMoveEventHandler(int source, int position);
+    
+    public delegate void _IAxisJogShuttleEvents_ErrorEventHandler(int source, int code, string description);
+    
+    /// <summary>
+    /// The events of _IAxisJogShuttleEvents as .NET events. Adding a handler connects a sink to the
+    /// device through the provider that ComEventInterface names.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IAxisJogShuttleEvents), typeof(_IAxisJogShuttleEvents_EventProvider))]
+    public interface _IAxisJogShuttleEvents_Event {
+        
+        event _IAxisJogShuttleEvents_ButtonDownEventHandler ButtonDown;
+        
+        event _IAxisJogShuttleEvents_ButtonUpEventHandler ButtonUp;
+        
+        event _IAxisJogShuttleEvents_ShuttleMoveEventHandler ShuttleMove;
+        
+        event _IAxisJogShuttleEvents_JogMoveEventHandler JogMove;
+        
+        event _IAxisJogShuttleEvents_ErrorEventHandler Error;
+    }
+    
+    /// <summary>
+    /// Source interface of AxisJoystickClass: the device calls these on every sink connected to it.
+    /// The order is the vtable order, the same as in _IAxisJoystickEvents_SinkHelper.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("D53D41B8-430F-49FC-8304-B847EBFB1F76")]
+    public interface _IAxisJoystickEvents {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ButtonDown(int source, int button);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ButtonUp(int source, int button);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void JoystickMove(int source, int x, int y, int z);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void StatusChange(int source, int status, int value);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Error(int source, int code, string description);
+    }
+    
+    public delegate void _IAxisJoystickEvents_ButtonDownEventHandler(int source, int button);
+    
+    public delegate void _IAxisJoystickEvents_ButtonUpEventHandler(int source, int button);
+    
+    public delegate void _IAxisJoystickEvents_JoystickMoveEventHandler(int source, int x, int y, int z);
+    
+    public delegate void _IAxisJoystickEvents_StatusChangeEventHandler(int source, int status, int value);
+    
+    public delegate void _IAxisJoystickEvents_ErrorEventHandler(int source, int code, string description);
+    
+    /// <summary>
+    /// The events of _IAxisJoystickEvents as .NET events. Adding a handler connects a sink to the
+    /// device through the provider that ComEventInterface names.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IAxisJoystickEvents), typeof(_IAxisJoystickEvents_EventProvider))]
+    public interface _IAxisJoystickEvents_Event {
+        
+        event _IAxisJoystickEvents_ButtonDownEventHandler ButtonDown;
+        
+        event _IAxisJoystickEvents_ButtonUpEventHandler ButtonUp;
+        
+        event _IAxisJoystickEvents_JoystickMoveEventHandler JoystickMove;
+        
+        event _IAxisJoystickEvents_StatusChangeEventHandler StatusChange;
+        
+        event _IAxisJoystickEvents_ErrorEventHandler Error;
+    }
+    
+    /// <summary>
+    /// Source interface of AxisKeyPadClass: the device calls these on every sink connected to it. The
+    /// order is the vtable order, the same as in _IAxisKeyPadEvents_SinkHelper.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("3B969069-CEEC-4916-88D4-EBDE924EABE9")]
+    public interface _IAxisKeyPadEvents {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ButtonDown(int source, int button);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ButtonUp(int source, int button);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Error(int source, int code, string description);
+    }
+    
+    public delegate void _IAxisKeyPadEvents_ButtonDownEventHandler(int source, int button);
+    
+    public delegate void _IAxisKeyPadEvents_ButtonUpEventHandler(int source, int button);
+    
+    public delegate void _IAxisKeyPadEvents_ErrorEventHandler(int source, int code, string description);
+    
+    /// <summary>
+    /// The events of _IAxisKeyPadEvents as .NET events. Adding a handler connects a sink to the
+    /// device through the provider that ComEventInterface names.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IAxisKeyPadEvents), typeof(_IAxisKeyPadEvents_EventProvider))]
+    public interface _IAxisKeyPadEvents_Event {
+        
+        event _IAxisKeyPadEvents_ButtonDownEventHandler ButtonDown;
+        
+        event _IAxisKeyPadEvents_ButtonUpEventHandler ButtonUp;
+        
+        event _IAxisKeyPadEvents_ErrorEventHandler Error;
     }
 }
