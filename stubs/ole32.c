@@ -138,7 +138,8 @@ static void show(const char *format, ...)
     va_end(args);
     if (f)
         fclose(f);
-    fflush(stdout);
+    else
+        fflush(stdout);
 }
 
 static HRESULT not_implemented() { return E_NOTIMPL; }
